@@ -52,7 +52,7 @@ namespace BraroVan
             for (int i = 0; i < templateWords.Length; i++)
             {
                 string templateWord = templateWords[i]; 
-                if (templateWord.StartsWith(fromChar.Value))
+                if (templateWord.StartsWith(fromChar.Value.ToString()))
                 {
                     // Drops the first and last character, so "{Age}" gives "Age"; a placeholder
                     // must be a whole space-separated word.
@@ -65,7 +65,7 @@ namespace BraroVan
                         // {Age}" against "Ann Lee is 5" gives Name "Ann Lee", Age "5".
                         int startIndex = i > 0 ? Array.IndexOf(selectedItemString, templateWords[i - 1]) : -1;
                         int endIndex = i < templateWords.Length - 1 ? Array.IndexOf(selectedItemString, templateWords[i + 1]) : selectedItemString.Length;
-                        string matchedWords = String.Join(' ', selectedItemString.Skip(startIndex+1).Take(endIndex - startIndex-1).ToArray());
+                        string matchedWords = String.Join(" ", selectedItemString.Skip(startIndex+1).Take(endIndex - startIndex-1).ToArray());
                         // The matched text is converted to the field's type, so that type must be
                         // convertible from a string.
                         field.SetValue(selectedObject, Convert.ChangeType(matchedWords, field.FieldType));
