@@ -18,7 +18,7 @@ namespace BraroVan
 
         /// <summary>
         /// Returns null and sets errorMessage when no pattern is set or the text does not match;
-        /// otherwise returns the text.
+        /// otherwise clears errorMessage and returns the text.
         /// </summary>
         public string? Email 
         {
@@ -35,7 +35,10 @@ namespace BraroVan
                     return null;
                 }
                 else
+                {
+                    errorMessage = "";
                     return textBoxMail.Text;
+                }
             }
             // A value that fails the check is not written; only errorMessage changes.
             set
@@ -46,6 +49,7 @@ namespace BraroVan
                     errorMessage = "Некорректный адрес эл. почты!";
                 else
                 {
+                    errorMessage = "";
                     textBoxMail.Text = value!;
                 }
             }
@@ -61,7 +65,7 @@ namespace BraroVan
         }
 
         /// <summary>
-        /// Holds the last failure message; nothing clears it when the text becomes valid.
+        /// Holds the last failure message; a check that passes clears it.
         /// </summary>
         public string errorMessage = "";
 

@@ -22,6 +22,10 @@ namespace BraroVan.Tests
             ((TextBox)control.Controls[0]).Text = "bad";
             Assert.Null(control.Email);
             Assert.Equal("Некорректный адрес эл. почты!", control.errorMessage);
+
+            control.Email = "e@f.gh";
+            Assert.Equal("e@f.gh", control.Email);
+            Assert.Equal("", control.errorMessage);
         }
 
         [Fact]
