@@ -48,7 +48,7 @@ namespace BraroVan
             var fields = type.GetFields();
             object? selectedObject = Activator.CreateInstance(type);
             var templateWords = template.Split(' ');
-            var selectedItemString = listBox.SelectedItem.ToString().Split(' ');
+            var selectedItemWords = listBox.SelectedItem.ToString().Split(' ');
             for (int i = 0; i < templateWords.Length; i++)
             {
                 string templateWord = templateWords[i]; 
@@ -63,9 +63,9 @@ namespace BraroVan
                         // A value spans the words between the template's neighbouring words as
                         // found in the line, or the line's start or end. Example: "{Name} is
                         // {Age}" against "Ann Lee is 5" gives Name "Ann Lee", Age "5".
-                        int startIndex = i > 0 ? Array.IndexOf(selectedItemString, templateWords[i - 1]) : -1;
-                        int endIndex = i < templateWords.Length - 1 ? Array.IndexOf(selectedItemString, templateWords[i + 1]) : selectedItemString.Length;
-                        string matchedWords = String.Join(" ", selectedItemString.Skip(startIndex+1).Take(endIndex - startIndex-1).ToArray());
+                        int startIndex = i > 0 ? Array.IndexOf(selectedItemWords, templateWords[i - 1]) : -1;
+                        int endIndex = i < templateWords.Length - 1 ? Array.IndexOf(selectedItemWords, templateWords[i + 1]) : selectedItemWords.Length;
+                        string matchedWords = String.Join(" ", selectedItemWords.Skip(startIndex+1).Take(endIndex - startIndex-1).ToArray());
                         // The matched text is converted to the field's type, so that type must be
                         // convertible from a string.
                         field.SetValue(selectedObject, Convert.ChangeType(matchedWords, field.FieldType));
