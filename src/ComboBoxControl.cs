@@ -41,13 +41,14 @@ namespace BraroVan
         }
 
         /// <summary>
-        /// Raised with the selected item's text each time the selected index changes.
+        /// Raised with the selected item's text, or an empty string when nothing is selected, each time
+        /// the selected index changes.
         /// </summary>
         public event Action<string>? SelectedValueChange;
 
         private void comboBoxCustom_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SelectedValueChange?.Invoke(comboBoxCustom.SelectedItem.ToString());
+            SelectedValueChange?.Invoke(comboBoxCustom.SelectedItem?.ToString() ?? "");
         }
     }
 }

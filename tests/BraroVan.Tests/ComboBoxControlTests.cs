@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using BraroVan;
 using Xunit;
 
@@ -20,6 +21,9 @@ namespace BraroVan.Tests
             control.SelectedValue = "четыре";
             Assert.Equal("два", control.SelectedValue);
             Assert.Single(raised);
+
+            ((ComboBox)control.Controls[0]).SelectedIndex = -1;
+            Assert.Equal(new[] { "два", "" }, raised);
 
             control.clear();
             Assert.Equal("", control.SelectedValue);
