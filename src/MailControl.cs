@@ -45,7 +45,7 @@ namespace BraroVan
             {
                 if (validateEmailRegex == null)
                     errorMessage = "Пустой шаблон!";
-                else if (!validateEmailRegex.IsMatch(value!))
+                else if (value == null || !validateEmailRegex.IsMatch(value))
                     errorMessage = "Некорректный адрес эл. почты!";
                 else
                 {

@@ -26,6 +26,10 @@ namespace BraroVan.Tests
             control.Email = "e@f.gh";
             Assert.Equal("e@f.gh", control.Email);
             Assert.Equal("", control.errorMessage);
+
+            control.Email = null;
+            Assert.Equal("Некорректный адрес эл. почты!", control.errorMessage);
+            Assert.Equal("e@f.gh", control.Email);
         }
 
         [Fact]
