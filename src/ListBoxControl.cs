@@ -30,7 +30,7 @@ namespace BraroVan
                 foreach(var field in fields)
                 {
                     string fieldNameInString = fromChar.ToString() + field.Name + toChar.ToString();
-                    itemString = itemString.Replace(fieldNameInString, field.GetValue(item).ToString());
+                    itemString = itemString.Replace(fieldNameInString, field.GetValue(item)?.ToString());
                 }
                 listBox.Items.Add(itemString);
             }

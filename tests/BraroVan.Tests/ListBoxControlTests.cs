@@ -8,7 +8,7 @@ namespace BraroVan.Tests
     {
         public class Person
         {
-            public string Name = "";
+            public string? Name = "";
             public int Age;
         }
 
@@ -17,10 +17,10 @@ namespace BraroVan.Tests
         {
             var control = new ListBoxControl();
             control.setParams("{Name} is {Age} years", '{', '}');
-            control.setItems(new List<Person> { new Person { Name = "Ann Lee", Age = 5 }, new Person { Name = "Bob", Age = 40 } });
+            control.setItems(new List<Person> { new Person { Name = "Ann Lee", Age = 5 }, new Person { Name = null, Age = 40 } });
 
             var lines = ((ListBox)control.Controls[0]).Items.Cast<string>();
-            Assert.Equal(new[] { "Ann Lee is 5 years", "Bob is 40 years" }, lines);
+            Assert.Equal(new[] { "Ann Lee is 5 years", " is 40 years" }, lines);
 
             control.SelectedIndex = 0;
             var person = control.getSelectedItem<Person>();
