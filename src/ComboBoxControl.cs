@@ -48,7 +48,7 @@ namespace BraroVan
 
         private void comboBoxCustom_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SelectedValueChange?.Invoke(comboBoxCustom.SelectedItem?.ToString() ?? "");
+            SelectedValueChange?.Invoke(SelectedValue);
         }
     }
 }
